@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Microsoft.Win32;
 
 namespace Educational
 {
@@ -13,14 +14,48 @@ namespace Educational
 		private System.Windows.Forms.MenuItem menuItem2;
 		private System.Windows.Forms.Label trialLabel;
 		public bool expired=false;
+		private bool trial=true;
 
 		public Form1()
 		{
 			InitializeComponent();
+
+			if(System.IO.File.Exists(Constants.LICENSE_FILE_NAME))
+			{
+				int license=new licenseValidator().isLicenseValid();
+				if(license==Constants.LICENSE_HAS_EXPIRED)
+				{
+					MessageBox.Show(Constants.REGISTRATION_INFO,Constants.TITLE);
+					expired=true;
+				}
+				trial=(license==Constants.LICENSE_RUN_TRIAL);
+			}
 		}
 
+		//counts this run of the trial in the registry
 		public void PreLoad()
 		{
+			if(!trial)
+				return;
+			try
+			{
+				RegistryKey key=Registry.LocalMachine.CreateSubKey("Software\\"+Constants.COMPANY);
+				int runs=Convert.ToInt32(key.GetValue(Constants.KEY_NAME,0))+1;
+				key.SetValue(Constants.KEY_NAME,runs);
+				key.Close();
+				if(runs>Constants.MAX_RUNS)
+				{
+					MessageBox.Show(Constants.ERROR_TRIAL_EXPIRATION,Constants.TITLE);
+					expired=true;
+				}
+				else
+					trialLabel.Text=Constants.TRIAL_MESSAGE_1+" "+(Constants.MAX_RUNS-runs)+" "+Constants.TRIAL_MESSAGE_3;
+			}
+			catch(Exception)
+			{
+				MessageBox.Show(Constants.REGISTRY_ACCESS_ERROR,Constants.TITLE);
+				expired=true;
+			}
 		}
 
 		private void InitializeComponent()

@@ -19,7 +19,12 @@ namespace Educational.Tests
 			Environment.CurrentDirectory=folder;
 		}
 
-		public void Dispose()
+		protected static string Shown(Form form,string name)
+		{
+			return form.Controls.Find(name,true)[0].Text;
+		}
+
+		public virtual void Dispose()
 		{
 			Environment.CurrentDirectory=previousFolder;
 			Directory.Delete(folder,true);
@@ -28,11 +33,6 @@ namespace Educational.Tests
 
 	public class AboutTests : WorkingFolder
 	{
-		private static string Shown(Form form,string name)
-		{
-			return form.Controls.Find(name,true)[0].Text;
-		}
-
 		[Fact]
 		public void LicencePanelShowsTheTrialWithAndWithoutRegInfo()
 		{
